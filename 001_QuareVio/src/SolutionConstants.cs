@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+using QuareVio.CalveniaAPI;
+
+namespace QuareVio
+{
+    /// <summary>
+    /// Service addresses and the fixed parts of the detailed report link; a check's report URL is
+    /// prefix, identifier, then suffix.
+    /// </summary>
+    public static class SolutionConstants
+    {
+        public const string CalveniaAPIEndpoint = @"https://ws.calvenia.com/soap/";
+        public const string SecurityWSEndpoing = @"https://wssecurity2.calvenia.com/Security.asmx";
+        public const string DetailedURLPrefix =
+            @"https://pp.calvenia.com/index.php/member/reports/detailed/show/";
+        public const string DetailedURLSuffix = @"/notall/0/1/1/more/0/1";
+    }
+}
