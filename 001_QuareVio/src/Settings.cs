@@ -112,7 +112,7 @@ namespace QuareVio
         private string GetAPIKey(string username, string password)
         {
             SecuritySoapClient webService = new SecuritySoapClient();
-            webService.Endpoint.Address = new System.ServiceModel.EndpointAddress("https://wssecurity2.calvenia.com/Security.asmx");
+            webService.Endpoint.Address = new System.ServiceModel.EndpointAddress(SolutionConstants.SecurityWSEndpoing);
             WSApiKey key = webService.GetApiKey(username, password);
             if (key.Status == 0)
                 return key.ApiKey;
@@ -263,7 +263,7 @@ namespace QuareVio
         void ReconnectWS()
         {
             ws = new CalveniaAPISoapPortClient();
-            ws.Endpoint.Address = new System.ServiceModel.EndpointAddress("https://ws.calvenia.com/soap/");
+            ws.Endpoint.Address = new System.ServiceModel.EndpointAddress(SolutionConstants.CalveniaAPIEndpoint);
         }
 
         string sanitizedCheckName()
@@ -297,7 +297,7 @@ namespace QuareVio
                 
                 
                 String datestring = DateTime.Today.ToString(@"\/yyyy\/MM\/dd\/yyyy\/MM\/dd");
-                string URL = "https://pp.calvenia.com/index.php/member/reports/detailed/show/" + this.checkId + datestring + "/notall/0/1/1/more/0/1";
+                string URL = SolutionConstants.DetailedURLPrefix + this.checkId + datestring + SolutionConstants.DetailedURLSuffix;
                 alertBox = new AlertBox(checkId, checkName, checkURL, URL);
                 alertBox.Show();
                 removeAlertTimer.Enabled = true;

@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.Windows.Forms;
 using QuareVio.CalveniaAPI;
 
@@ -5,12 +6,18 @@ namespace QuareVio
 {
     /// <summary>
     /// Service addresses and the fixed parts of the detailed report link; a check's report URL is
-    /// prefix, identifier, then suffix.
+    /// prefix, identifier, then suffix. The addresses are settings of the program's .config.
     /// </summary>
     public static class SolutionConstants
     {
-        public const string CalveniaAPIEndpoint = @"https://ws.calvenia.com/soap/";
-        public const string SecurityWSEndpoing = @"https://wssecurity2.calvenia.com/Security.asmx";
+        public static string CalveniaAPIEndpoint
+        {
+            get { return ConfigurationManager.AppSettings["CalveniaAPIEndpoint"] ?? @"https://ws.calvenia.com/soap/"; }
+        }
+        public static string SecurityWSEndpoing
+        {
+            get { return ConfigurationManager.AppSettings["SecurityWSEndpoint"] ?? @"https://wssecurity2.calvenia.com/Security.asmx"; }
+        }
         public const string DetailedURLPrefix =
             @"https://pp.calvenia.com/index.php/member/reports/detailed/show/";
         public const string DetailedURLSuffix = @"/notall/0/1/1/more/0/1";

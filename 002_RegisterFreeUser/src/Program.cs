@@ -1,6 +1,7 @@
 using System;
 
-using RegisterFreeUser.CalveniaAPI;
+using QuareVio;
+using QuareVio.CalveniaAPI;
 
 namespace RegisterFreeUser {
     class Program {
@@ -14,7 +15,7 @@ namespace RegisterFreeUser {
               CalveniaAPISoapPortClient calvenia = new CalveniaAPISoapPortClient();
               // Overrides whatever address the client configuration holds.
               calvenia.Endpoint.Address =
-                new System.ServiceModel.EndpointAddress("https://ws.calvenia.com/soap/");
+                new System.ServiceModel.EndpointAddress(SolutionConstants.CalveniaAPIEndpoint);
             
               AccountData data = new AccountData();
               data.firstName = args[0];

@@ -1,0 +1,43 @@
+namespace QuareVio.CalveniaAPI {
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:CalveniaAPI")]
+    public class Report_GetCurrentStatesResponse : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int statusField;
+        
+        private Report_CheckStateEntry[] currentStatesField;
+        
+        public int status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+                this.RaisePropertyChanged("status");
+            }
+        }
+        
+        public Report_CheckStateEntry[] currentStates {
+            get {
+                return this.currentStatesField;
+            }
+            set {
+                this.currentStatesField = value;
+                this.RaisePropertyChanged("currentStates");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
