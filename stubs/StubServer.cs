@@ -64,7 +64,7 @@ namespace CalveniaStub
 
         public void Stop()
         {
-            listener.Close();
+            listener.Stop();
         }
 
         void AddCheck(Account account, string name, string url)
@@ -110,6 +110,7 @@ namespace CalveniaStub
             }
             byte[] reply = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + body + "</s:Body></s:Envelope>");
             context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.KeepAlive = false;
             context.Response.ContentLength64 = reply.Length;
             context.Response.OutputStream.Write(reply, 0, reply.Length);
             context.Response.Close();
@@ -213,6 +214,7 @@ namespace CalveniaStub
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
                 request.Timeout = 5000;
+                request.KeepAlive = false;
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                     return (int)response.StatusCode < 400;
             }
