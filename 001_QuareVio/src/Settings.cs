@@ -92,6 +92,7 @@ namespace QuareVio
         {
             // Quit the application.         
             closeForm = true;            
+            notifyIcon.Visible = false;
             Close();
         }
 

@@ -273,6 +273,7 @@ namespace QuareVio.Tests
 
             Get<ToolStripMenuItem>(form, "exitMenuItem").PerformClick();
             Assert.True(form.IsDisposed);
+            Assert.False(Tray(form).Visible);
         }
 
         [Fact]
