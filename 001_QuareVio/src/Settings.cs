@@ -3,6 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using QuareVio.CalveniaAPI;
 using System.Diagnostics;
+using System.Security.Cryptography;
+using System.Text;
 using QuareVio.CalveniaNewAPISecurity;
 
 namespace QuareVio
@@ -29,13 +31,13 @@ namespace QuareVio
         {  
             defaultForeColor = LabelUsername.ForeColor;
             usernameBox.Text = Properties.Settings.Default.Username;
-            passwordBox.Text = Properties.Settings.Default.Password;
+            passwordBox.Text = Unprotect(Properties.Settings.Default.Password);
             try
             {
                 ReconnectWS();
                 if (!hasAPIKey() && usernameBox.Text.Length > 0 && passwordBox.Text.Length > 0)
                 {
-                    Properties.Settings.Default.APIKey = GetAPIKey(Properties.Settings.Default.Username, Properties.Settings.Default.Password);
+                    Properties.Settings.Default.APIKey = GetAPIKey(Properties.Settings.Default.Username, Unprotect(Properties.Settings.Default.Password));
                     Properties.Settings.Default.Save();
                 }
             }
@@ -128,13 +130,16 @@ namespace QuareVio
             try
             {
                 Properties.Settings.Default.Username = usernameBox.Text;
-                Properties.Settings.Default.Password = passwordBox.Text;
+                Properties.Settings.Default.Password = Protect(passwordBox.Text);
                 //Also, fetch API key for that username/password.
-                Properties.Settings.Default.APIKey = GetAPIKey(Properties.Settings.Default.Username, Properties.Settings.Default.Password);
+                Properties.Settings.Default.APIKey = GetAPIKey(Properties.Settings.Default.Username, passwordBox.Text);
                 Properties.Settings.Default.Save();
             }
             catch (Exception)
-            { }
+            {
+                //No key was fetched for these credentials, so the key of the previous ones must not stay.
+                Properties.Settings.Default.APIKey = null;
+            }
             if (hasAPIKey())
             {
                 Close();
@@ -143,6 +148,25 @@ namespace QuareVio
             else
             {
                 displayLoginError();
+            }
+        }
+
+        //The password is stored encrypted for the current user.
+        static string Protect(string password)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser));
+        }
+
+        static string Unprotect(string storedPassword)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(storedPassword), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception)
+            {
+                //A password stored before it was encrypted
+                return storedPassword;
             }
         }
 
@@ -168,7 +192,7 @@ namespace QuareVio
                 // Authenticate
                 Auth_CredentialsData credencials = new Auth_CredentialsData();
                 credencials.username = Properties.Settings.Default.Username;
-                credencials.password = Properties.Settings.Default.Password;
+                credencials.password = Unprotect(Properties.Settings.Default.Password);
                 Auth_LoginResponse login = ws.Auth_login(APIKey, credencials);
                 if ((login == null) || (login.status != 0))
                     throw new Exception("Login failed");
@@ -204,7 +228,11 @@ namespace QuareVio
                         checkId = idsResponse.checkIds[0];
                         checkName = entry.checkName;
                         checkURL = urlresponse.url;
-                        notifyIcon.Text = this.sanitizedCheckName() + " is down.";
+                        //The tray tooltip holds at most 63 characters.
+                        String downName = this.sanitizedCheckName();
+                        if (downName.Length > 54)
+                            downName = downName.Substring(0, 51) + "...";
+                        notifyIcon.Text = downName + " is down.";
 
                         break;
                     }
@@ -248,7 +276,9 @@ namespace QuareVio
             {
                 //Error connecting, show "connection failed" icon
                 Icon iicon = new Icon(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("QuareVio.graphics.icon.ico"));
+                Icon previousIcon = notifyIcon.Icon;
                 notifyIcon.Icon = iicon;
+                previousIcon.Dispose();
 
                 //Recreate webservice in case WebService proxy got broken from no-connectivity.
                 ReconnectWS();
@@ -263,6 +293,8 @@ namespace QuareVio
         
         void ReconnectWS()
         {
+            if (ws != null)
+                ws.Abort();
             ws = new CalveniaAPISoapPortClient();
             ws.Endpoint.Address = new System.ServiceModel.EndpointAddress(SolutionConstants.CalveniaAPIEndpoint);
         }
@@ -290,7 +322,11 @@ namespace QuareVio
                     }
                     else
                     {
-                        //We're already showing an alert for the current check that is down.
+                        //We're already showing an alert for the current check that is down;
+                        //a failed poll since then may have changed the icon.
+                        Icon shownIcon = this.notifyIcon.Icon;
+                        this.notifyIcon.Icon = new Icon(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("QuareVio.graphics.icon_down.ico"));
+                        shownIcon.Dispose();
                         return;
                     }
                 }
@@ -302,7 +338,9 @@ namespace QuareVio
                 alertBox = new AlertBox(checkId, checkName, checkURL, URL);
                 alertBox.Show();
                 removeAlertTimer.Enabled = true;
+                Icon previousIcon = this.notifyIcon.Icon;
                 this.notifyIcon.Icon = new Icon(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("QuareVio.graphics.icon_down.ico"));
+                previousIcon.Dispose();
             }
             else
             {
@@ -330,7 +368,9 @@ namespace QuareVio
             if (show_ok_icon)
             {
                 Icon iicon = new Icon(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("QuareVio.graphics.icon_up.ico"));
+                Icon previousIcon = notifyIcon.Icon;
                 notifyIcon.Icon = iicon;
+                previousIcon.Dispose();
             }
         }
 

@@ -80,7 +80,7 @@ namespace QuareVio.Tests
             Properties.Settings.Default.Reload();
             Assert.NotEmpty(Properties.Settings.Default.APIKey);
             Assert.Equal("down@example.org", Properties.Settings.Default.Username);
-            Assert.Equal("pw-down", Properties.Settings.Default.Password);
+            Assert.NotEqual("pw-down", Properties.Settings.Default.Password);
             Assert.False(form.Visible);
             Assert.True(Get<Timer>(form, "timer").Enabled);
             Assert.Equal(standIn.DownUrl + " is down.", Tray(form).Text);
@@ -101,6 +101,14 @@ namespace QuareVio.Tests
             Get<Button>(form, "SettingsCancelButton").PerformClick();
             Assert.False(form.Visible);
             Assert.False(form.IsDisposed);
+
+            // An older key is stored and the service can't be reached
+            StoreLogin("down@example.org", "pw-down");
+            Get<ToolStripMenuItem>(form, "prefsMenuItem").PerformClick();
+            using (standIn.Stopped())
+                Save(form, "down@example.org", "wrong");
+            Assert.True(form.Visible);
+            AssertLabels(form, Color.Red);
         }
 
         [Fact]
@@ -120,6 +128,12 @@ namespace QuareVio.Tests
 
             Tick(form, "removeAlertTimer");
             Assert.False(alert.Visible);
+
+            // A URL longer than the tray tooltip can hold
+            StoreLogin("long@example.org", "pw-long");
+            form = Start();
+            Assert.Equal(standIn.LongUrl, Get<AlertBox>(form, "alertBox").CheckURL);
+            Assert.Equal(standIn.LongUrl.Substring(0, 51) + "... is down.", Tray(form).Text);
         }
 
         [Fact]
@@ -167,6 +181,14 @@ namespace QuareVio.Tests
 
             Tick(form, "timer");
             Assert.True(TrayIconIs(form, "icon_up"));
+
+            // The same check is still down after a failed poll
+            StoreLogin("down@example.org", "pw-down");
+            Settings down = Start();
+            using (standIn.Stopped())
+                Tick(down, "timer");
+            Tick(down, "timer");
+            Assert.True(TrayIconIs(down, "icon_down"));
         }
 
         [Fact]

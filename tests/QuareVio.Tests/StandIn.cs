@@ -29,6 +29,7 @@ namespace QuareVio.Tests
         public readonly string UpUrl2;
         public readonly string DownUrl;
         public readonly string DownUrl2;
+        public readonly string LongUrl;
         readonly IDisposable web;
 
         public StandIn()
@@ -43,6 +44,7 @@ namespace QuareVio.Tests
             UpUrl2 = up + "api";
             DownUrl = "http://127.0.0.1:" + FreePort() + "/closed";
             DownUrl2 = "http://127.0.0.1:" + FreePort() + "/closed-too";
+            LongUrl = DownUrl + "/with/a/path/longer/than/the/tray/tooltip/can/hold";
 
             Server = new StubServer(port);
             Server.AddAccount("down@example.org pw-down site=" + UpUrl + " closed=" + DownUrl);
@@ -50,6 +52,7 @@ namespace QuareVio.Tests
             Server.AddAccount("up2@example.org pw-up2 api=" + UpUrl2);
             Server.AddAccount("two@example.org pw-two first=" + DownUrl + " second=" + DownUrl2);
             Server.AddAccount("name@example.org pw-name nameonly=");
+            Server.AddAccount("long@example.org pw-long long=" + LongUrl);
             Server.Start();
         }
 
