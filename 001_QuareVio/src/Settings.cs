@@ -115,7 +115,7 @@ namespace QuareVio
         private string GetAPIKey(string username, string password)
         {
             SecuritySoapClient webService = new SecuritySoapClient();
-            webService.Endpoint.Address = new System.ServiceModel.EndpointAddress(SolutionConstants.SecurityWSEndpoing);
+            webService.Endpoint.Address = new System.ServiceModel.EndpointAddress(SolutionConstants.SecurityWSEndpoint);
             WSApiKey key = webService.GetApiKey(username, password);
             if (key.Status == 0)
                 return key.ApiKey;

@@ -15,7 +15,7 @@ namespace QuareVio
         {
             get { return Setting("CalveniaAPIEndpoint") ?? @"https://ws.calvenia.com/soap/"; }
         }
-        public static string SecurityWSEndpoing
+        public static string SecurityWSEndpoint
         {
             get { return Setting("SecurityWSEndpoint") ?? @"https://wssecurity2.calvenia.com/Security.asmx"; }
         }

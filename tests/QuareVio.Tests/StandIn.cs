@@ -143,7 +143,7 @@ namespace QuareVio.Tests
             Properties.Settings.Default.Username = email;
             Properties.Settings.Default.Password = password;
             CalveniaNewAPISecurity.SecuritySoapClient security = new CalveniaNewAPISecurity.SecuritySoapClient();
-            security.Endpoint.Address = new System.ServiceModel.EndpointAddress(SolutionConstants.SecurityWSEndpoing);
+            security.Endpoint.Address = new System.ServiceModel.EndpointAddress(SolutionConstants.SecurityWSEndpoint);
             Properties.Settings.Default.APIKey = security.GetApiKey(email, password).ApiKey;
         }
 
