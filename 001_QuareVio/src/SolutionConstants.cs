@@ -1,6 +1,4 @@
 using System.Configuration;
-using System.Windows.Forms;
-using QuareVio.CalveniaAPI;
 
 namespace QuareVio
 {
