@@ -68,7 +68,7 @@ namespace QuareVio
             timer_Tick(null, null);
         }
 
-        private void notifyIcon1_MouseDoubleClick(object sender, MouseEventArgs e)
+        private void notifyIcon_MouseDoubleClick(object sender, MouseEventArgs e)
         {
         }
 
@@ -190,10 +190,10 @@ namespace QuareVio
                 String APIKey = Properties.Settings.Default.APIKey;
                 
                 // Authenticate
-                Auth_CredentialsData credencials = new Auth_CredentialsData();
-                credencials.username = Properties.Settings.Default.Username;
-                credencials.password = Unprotect(Properties.Settings.Default.Password);
-                Auth_LoginResponse login = ws.Auth_login(APIKey, credencials);
+                Auth_CredentialsData credentials = new Auth_CredentialsData();
+                credentials.username = Properties.Settings.Default.Username;
+                credentials.password = Unprotect(Properties.Settings.Default.Password);
+                Auth_LoginResponse login = ws.Auth_login(APIKey, credentials);
                 if ((login == null) || (login.status != 0))
                     throw new Exception("Login failed");
                                                     
@@ -204,8 +204,8 @@ namespace QuareVio
                 
                 checkIsDown = false;
                 bool firstCheck = true;
-                String lastCheckURL = null;
-                String lastCheckName = null;
+                String firstCheckURL = null;
+                String firstCheckName = null;
                 foreach (Report_CheckStateEntry entry in response.currentStates)
                 {
                     if (entry.checkState == Report_CheckState.CHECK_DOWN)
@@ -239,13 +239,13 @@ namespace QuareVio
                     else if (firstCheck)
                     {
                         firstCheck = false;
-                        Check_GetCheckURLRequest request = new Check_GetCheckURLRequest();
-                        request.checkName = entry.checkName;
-                        Check_GetCheckURLResponse response2 = ws.Check_getCheckURL(APIKey, login.sessionId, request);
-                        if ((response2 == null) || (response2.status != 0))
+                        Check_GetCheckURLRequest urlrequest = new Check_GetCheckURLRequest();
+                        urlrequest.checkName = entry.checkName;
+                        Check_GetCheckURLResponse urlresponse = ws.Check_getCheckURL(APIKey, login.sessionId, urlrequest);
+                        if ((urlresponse == null) || (urlresponse.status != 0))
                             throw new Exception("Bad response from getCheckURL");
-                        lastCheckName = entry.checkName;
-                        lastCheckURL = response2.url;
+                        firstCheckName = entry.checkName;
+                        firstCheckURL = urlresponse.url;
                         
                     }
                 }
@@ -257,16 +257,16 @@ namespace QuareVio
                     {
                         if (allChecksUpBox != null)
                         {
-                            if ((allChecksUpBox.CheckURL != lastCheckURL) || ((allChecksUpBox.CheckURL == null) && (allChecksUpBox.CheckName != lastCheckName)))
+                            if ((allChecksUpBox.CheckURL != firstCheckURL) || ((allChecksUpBox.CheckURL == null) && (allChecksUpBox.CheckName != firstCheckName)))
                             {
-                                // The last check has been removed, so remove this alert
+                                // The first check has been removed, so remove this alert
                                 allChecksUpBox.Hide();
                                 allChecksUpBox.Dispose();
                                 allChecksUpBox = null;
                             }
                         }
-                        if ((lastCheckName != null) && (allChecksUpBox == null))
-                            allChecksUpBox = new OkBox(lastCheckName, lastCheckURL);
+                        if ((firstCheckName != null) && (allChecksUpBox == null))
+                            allChecksUpBox = new OkBox(firstCheckName, firstCheckURL);
                     }
                 }
 
@@ -275,9 +275,9 @@ namespace QuareVio
             catch
             {
                 //Error connecting, show "connection failed" icon
-                Icon iicon = new Icon(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("QuareVio.graphics.icon.ico"));
+                Icon icon = new Icon(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("QuareVio.graphics.icon.ico"));
                 Icon previousIcon = notifyIcon.Icon;
-                notifyIcon.Icon = iicon;
+                notifyIcon.Icon = icon;
                 previousIcon.Dispose();
 
                 //Recreate webservice in case WebService proxy got broken from no-connectivity.
@@ -367,9 +367,9 @@ namespace QuareVio
             }
             if (show_ok_icon)
             {
-                Icon iicon = new Icon(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("QuareVio.graphics.icon_up.ico"));
+                Icon icon = new Icon(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("QuareVio.graphics.icon_up.ico"));
                 Icon previousIcon = notifyIcon.Icon;
-                notifyIcon.Icon = iicon;
+                notifyIcon.Icon = icon;
                 previousIcon.Dispose();
             }
         }
