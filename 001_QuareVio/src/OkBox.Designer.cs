@@ -72,7 +72,7 @@ namespace QuareVio
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "OkBox";
-            this.Load += new System.EventHandler(this.AlertBox_Load);
+            this.Load += new System.EventHandler(this.OkBox_Load);
             ((System.ComponentModel.ISupportInitialize)(this.alertPicture)).EndInit();
             this.ResumeLayout(false);
         }

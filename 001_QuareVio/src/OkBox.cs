@@ -18,7 +18,7 @@ namespace QuareVio
             this.CheckURL = sensor_url;
         }
 
-        private void AlertBox_Load(object sender, EventArgs e)
+        private void OkBox_Load(object sender, EventArgs e)
         {
             TopMost = true;
             Location = new Point(Screen.PrimaryScreen.WorkingArea.Width - Width - 5, Screen.PrimaryScreen.WorkingArea.Height - Height);
